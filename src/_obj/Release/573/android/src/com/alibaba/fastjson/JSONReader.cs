@@ -8,7 +8,7 @@ namespace Com.Alibaba.Fastjson {
 	/// com/alibaba/fastjson/JSONReader
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/alibaba/fastjson/JSONReader", DoNotGenerateAcw=true)]
-	public class JSONReader : global::Java.Lang.Object, global::Java.IO.ICloseable {
+	public unsafe class JSONReader : global::Java.Lang.Object, global::Java.IO.ICloseable {
 		static Delegate cb_hasNext;
 #pragma warning disable 0169
 		static Delegate GetHasNextHandler ()

@@ -1,0 +1,106 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+#pragma warning disable 1591
+
+namespace Com.Alibaba.Fastjson.Serializer {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.alibaba.fastjson.serializer']/class[@name='BeforeFilter']"
+	[global::Android.Runtime.Register ("com/alibaba/fastjson/serializer/BeforeFilter", DoNotGenerateAcw=true)]
+	public abstract class BeforeFilter : global::Java.Lang.Object, global::Com.Alibaba.Fastjson.Serializer.ISerializeFilter {
+
+		[global::Android.Runtime.Register ("writeBefore", "(Ljava/lang/Object;)V", "GetWriteBefore_Ljava_lang_Object_Handler")]
+		public abstract void WriteBefore (global::Java.Lang.Object p0);
+
+		internal static IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected BeforeFilter (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[global::Android.Runtime.Register (".ctor", "()V", "")]
+		public unsafe BeforeFilter () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+
+		static Delegate cb_writeBefore_Ljava_lang_Object_;
+		static Delegate GetWriteBefore_Ljava_lang_Object_Handler ()
+		{
+			if (cb_writeBefore_Ljava_lang_Object_ == null)
+				cb_writeBefore_Ljava_lang_Object_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_WriteBefore_Ljava_lang_Object_);
+			return cb_writeBefore_Ljava_lang_Object_;
+		}
+
+		static void n_WriteBefore_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Alibaba.Fastjson.Serializer.BeforeFilter __this = global::Java.Lang.Object.GetObject<global::Com.Alibaba.Fastjson.Serializer.BeforeFilter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.WriteBefore (p0);
+		}
+
+		[global::Android.Runtime.Register ("writeKeyValue", "(Ljava/lang/String;Ljava/lang/Object;)V", "")]
+		protected unsafe void WriteKeyValue (string key, global::Java.Lang.Object value)
+		{
+			const string __id = "writeKeyValue.(Ljava/lang/String;Ljava/lang/Object;)V";
+
+			IntPtr native_key = JNIEnv.NewString (key);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (native_key);
+				__args [1] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_key);
+			}
+		}
+
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/alibaba/fastjson/serializer/BeforeFilter", typeof (BeforeFilter));
+	}
+
+	[global::Android.Runtime.Register ("com/alibaba/fastjson/serializer/BeforeFilter", DoNotGenerateAcw=true)]
+	internal class BeforeFilterInvoker : BeforeFilter {
+
+		public BeforeFilterInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		[global::Android.Runtime.Register ("writeBefore", "(Ljava/lang/Object;)V", "GetWriteBefore_Ljava_lang_Object_Handler")]
+		public override unsafe void WriteBefore (global::Java.Lang.Object p0)
+		{
+			const string __id = "writeBefore.(Ljava/lang/Object;)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+		}
+
+		internal static new readonly JniPeerMembers _members = new JniPeerMembers ("com/alibaba/fastjson/serializer/BeforeFilter", typeof (BeforeFilterInvoker));
+	}
+}
