@@ -80,7 +80,20 @@ namespace Android.Runtime
 		public void CopyTo (Array array, int index) { foreach (DictionaryEntry e in this) array.SetValue (e, index++); }
 		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
 		public IDictionaryEnumerator GetEnumerator ()
-			=> Target.Cast<DictionaryEntry> ().ToDictionary (e => OutKey (e.Key), e => OutValue (e.Value)).GetEnumerator ();
+			=> new Entries (Target.Cast<DictionaryEntry> ().Select (e => new DictionaryEntry (OutKey (e.Key), OutValue (e.Value))).ToList ());
+
+		sealed class Entries : IDictionaryEnumerator
+		{
+			readonly List<DictionaryEntry> entries;
+			int index = -1;
+			public Entries (List<DictionaryEntry> entries) { this.entries = entries; }
+			public DictionaryEntry Entry => entries [index];
+			public object Key => Entry.Key;
+			public object Value => Entry.Value;
+			public object Current => Entry;
+			public bool MoveNext () => ++index < entries.Count;
+			public void Reset () => index = -1;
+		}
 
 		public static IDictionary FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => (JavaDictionary) JavaVM.GetPeer (handle, typeof (JavaDictionary));
 		public static IntPtr ToLocalJniHandle (IDictionary dictionary)

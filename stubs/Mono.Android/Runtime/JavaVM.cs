@@ -165,19 +165,26 @@ namespace Java.Interop
 					return assemblies;
 				var seen = new Dictionary<string, Assembly> ();
 				var queue = new Queue<Assembly> (AppDomain.CurrentDomain.GetAssemblies ().Where (a => !a.IsDynamic));
+				// The Java side ships beside the app (as the AAR's classes do), whether or not C# code names it.
+				foreach (var file in System.IO.Directory.GetFiles (AppContext.BaseDirectory, "*.dll"))
+					if (!Skipped (System.IO.Path.GetFileNameWithoutExtension (file)))
+						try { queue.Enqueue (Assembly.LoadFrom (file)); } catch (BadImageFormatException) { }
 				while (queue.Count > 0) {
 					var a = queue.Dequeue ();
 					if (!seen.TryAdd (a.FullName, a))
 						continue;
 					foreach (var r in a.GetReferencedAssemblies ()) {
-						if (seen.ContainsKey (r.FullName) || r.Name.StartsWith ("System") || r.Name.StartsWith ("Microsoft") || r.Name.StartsWith ("xunit"))
+						if (seen.ContainsKey (r.FullName) || Skipped (r.Name))
 							continue;
 						try { queue.Enqueue (Assembly.Load (r)); } catch (System.IO.IOException) { }
 					}
 				}
-				return assemblies = seen.Values.Where (a => !a.FullName.StartsWith ("System") && !a.FullName.StartsWith ("Microsoft")).ToList ();
+				return assemblies = seen.Values.Where (a => !Skipped (a.GetName ().Name)).ToList ();
 			}
 		}
+
+		static bool Skipped (string name) => name.StartsWith ("System") || name.StartsWith ("Microsoft") || name.StartsWith ("xunit")
+			|| name.StartsWith ("testhost") || name.StartsWith ("netstandard") || name == "mscorlib" || name.StartsWith ("Newtonsoft");
 
 		// Classes
 
