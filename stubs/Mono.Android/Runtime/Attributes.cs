@@ -46,3 +46,13 @@ namespace Java.Interop
 		JniPeerMembers JniPeerMembers { get; }
 	}
 }
+
+namespace Android.Runtime
+{
+	public static class Extensions
+	{
+		// The same Java object seen through another bound type (an Invoker for an interface it implements).
+		public static TResult JavaCast<TResult> (this IJavaObject instance) where TResult : class, IJavaObject
+			=> instance == null ? null : (TResult) Java.Interop.JavaVM.GetPeer (instance.Handle, typeof (TResult));
+	}
+}

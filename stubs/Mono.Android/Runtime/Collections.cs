@@ -80,7 +80,12 @@ namespace Android.Runtime
 		public void CopyTo (Array array, int index) { foreach (DictionaryEntry e in this) array.SetValue (e, index++); }
 		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
 		public IDictionaryEnumerator GetEnumerator ()
-			=> new Entries (Target.Cast<DictionaryEntry> ().Select (e => new DictionaryEntry (OutKey (e.Key), OutValue (e.Value))).ToList ());
+		{
+			var entries = new List<DictionaryEntry> ();
+			foreach (DictionaryEntry e in Target)
+				entries.Add (new DictionaryEntry (OutKey (e.Key), OutValue (e.Value)));
+			return new Entries (entries);
+		}
 
 		sealed class Entries : IDictionaryEnumerator
 		{

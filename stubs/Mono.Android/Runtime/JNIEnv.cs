@@ -48,7 +48,7 @@ namespace Android.Runtime
 			var m = Lookup (methodId);
 			var target = JavaVM.Deref (jobject);
 			nonvirtual &= target != null && CallableWrappers.IsWrapper (target.GetType ());
-			var cls = m.Static || nonvirtual ? m.Class : target?.GetType () ?? throw new NullReferenceException ("java.lang.NullPointerException: " + m.Name);
+			var cls = m.Static ? m.Class : nonvirtual ? (Type) JavaVM.Deref (jclass) : target?.GetType () ?? throw new NullReferenceException ("java.lang.NullPointerException: " + m.Name);
 			var values = args == null ? new object [0] : JniArgumentValue.Read (m.Signature, (JniArgumentValue*) args);
 			return JniPeerMembers.Guard (() => JavaVM.Call (JavaVM.ResolveMethod (cls, m.Name, m.Signature, m.Static), target, values, nonvirtual));
 		}

@@ -143,9 +143,10 @@ namespace Java.Interop
 			var (name, sig) = JniPeerMembers.Split (id);
 			var target = JniPeerMembers.Target (self) ?? throw new NullReferenceException ("java.lang.NullPointerException: " + id);
 			var values = parameters == null ? new object [0] : JniArgumentValue.Read (sig, parameters);
-			// A C# subclass calling its base: the Java-side method of this class, not the override.
+			// A C# subclass calling into its bound base: the method of its nearest bound Java class,
+			// not the callable wrapper's override that would come back to C#.
 			bool nonvirtual = !isAbstract && self.GetType () != members.ManagedPeerType && CallableWrappers.IsWrapper (target.GetType ());
-			var cls = nonvirtual ? members.JniPeerType.Class : target.GetType ();
+			var cls = nonvirtual ? self.JniPeerMembers.JniPeerType.Class : target.GetType ();
 			return JniPeerMembers.Guard (() => JavaVM.Call (JavaVM.ResolveMethod (cls, name, sig, false), target, values, nonvirtual));
 		}
 

@@ -23,10 +23,13 @@ namespace com.alibaba.fastjson.serializer
 				@out.write ('{');
 				serializer.incrementIndent ();
 				char seperator = serializer.writeBefore (map, '\0');
-				var entries = map.Cast<DictionaryEntry> ();
+				var entries = new System.Collections.Generic.List<DictionaryEntry> ();
+				foreach (DictionaryEntry e in map)
+					entries.Add (e);
+				System.Collections.Generic.IEnumerable<DictionaryEntry> ordered = entries;
 				if (@out.isEnabled (SerializerFeature.MapSortField))
-					entries = entries.OrderBy (e => JSON.ToKey (e.Key), System.StringComparer.Ordinal);
-				foreach (var e in entries.ToList ()) {
+					ordered = entries.OrderBy (e => JSON.ToKey (e.Key), System.StringComparer.Ordinal);
+				foreach (var e in ordered) {
 					object key = e.Key, value = e.Value;
 					if (!serializer.applyName (map, key) || !serializer.apply (map, key, value))
 						continue;

@@ -1,0 +1,7 @@
+// Java side of the Android framework in the in-process VM stand-in: a plain stand-in that lets the widget run.
+namespace android.os
+{
+	public sealed class Bundle
+	{
+	}
+}

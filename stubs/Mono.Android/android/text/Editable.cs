@@ -1,0 +1,8 @@
+// Java side of the Android framework in the in-process VM stand-in: a plain stand-in that lets the widget run.
+namespace android.text
+{
+	// Editable text: its toString is the text.
+	public interface Editable
+	{
+	}
+}
