@@ -22,6 +22,9 @@ namespace com.alibaba.fastjson.parser
 
 		public static readonly char [] CA = "ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz0123456789+/".ToCharArray ();
 		protected static readonly int [] digits = BuildDigits ();
+		// Which ASCII characters may start, and continue, an unquoted name.
+		public static readonly bool [] firstIdentifierFlags = BuildIdentifierFlags (false);
+		public static readonly bool [] identifierFlags = BuildIdentifierFlags (true);
 
 		public readonly string text;
 		public int len;
@@ -74,6 +77,14 @@ namespace com.alibaba.fastjson.parser
 			for (int i = 'a'; i <= 'f'; i++) d [i] = i - 'a' + 10;
 			for (int i = 'A'; i <= 'F'; i++) d [i] = i - 'A' + 10;
 			return d;
+		}
+
+		static bool [] BuildIdentifierFlags (bool part)
+		{
+			var flags = new bool [256];
+			for (int c = 0; c < flags.Length; c++)
+				flags [c] = c >= 'A' && c <= 'Z' || c >= 'a' && c <= 'z' || c == '_' || c == '$' || part && c >= '0' && c <= '9';
+			return flags;
 		}
 
 		// Characters
@@ -208,8 +219,8 @@ namespace com.alibaba.fastjson.parser
 				nextToken ();
 		}
 
-		static bool IsIdentifierStart (char c) => char.IsLetter (c) || c == '_' || c == '$';
-		static bool IsIdentifierPart (char c) => char.IsLetterOrDigit (c) || c == '_' || c == '$';
+		static bool IsIdentifierStart (char c) => c < firstIdentifierFlags.Length ? firstIdentifierFlags [c] : char.IsLetter (c);
+		static bool IsIdentifierPart (char c) => c < identifierFlags.Length ? identifierFlags [c] : char.IsLetterOrDigit (c);
 
 		// true, false, null, new, undefined, or a name (an unquoted field name).
 		void ScanIdentifier ()

@@ -82,10 +82,10 @@ namespace com.alibaba.fastjson.serializer
 		}
 
 		// The value the ValueFilters give the property.
-		public object processValue (JSONSerializer serializer, object @object, object key, object propertyValue)
+		public static object processValue (JSONSerializer serializer, object @object, object key, object propertyValue)
 		{
-			if (valueFilters != null)
-				foreach (var f in valueFilters)
+			if (serializer.valueFilters != null)
+				foreach (var f in serializer.valueFilters)
 					propertyValue = f.process (@object, key as string ?? JSON.toJSONString (key), propertyValue);
 			return propertyValue;
 		}

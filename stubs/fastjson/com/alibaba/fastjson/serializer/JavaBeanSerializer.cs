@@ -139,7 +139,7 @@ namespace com.alibaba.fastjson.serializer
 						continue;
 					var key = serializer.processKey (@object, p.Name, value);
 					var original = value;
-					value = serializer.processValue (serializer, @object, key, value);
+					value = JSONSerializer.processValue (serializer, @object, key, value);
 					if (value == null) {
 						var empty = NullValue (@out, p.Type);
 						if (empty == null && !@out.isEnabled (SerializerFeature.WriteMapNullValue))

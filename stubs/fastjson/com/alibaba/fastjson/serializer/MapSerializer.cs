@@ -34,7 +34,7 @@ namespace com.alibaba.fastjson.serializer
 					if (!serializer.applyName (map, key) || !serializer.apply (map, key, value))
 						continue;
 					key = serializer.processKey (map, key, value);
-					value = serializer.processValue (serializer, map, key, value);
+					value = JSONSerializer.processValue (serializer, map, key, value);
 					if (value == null && !@out.isEnabled (SerializerFeature.WriteMapNullValue))
 						continue;
 					if (seperator != '\0')
