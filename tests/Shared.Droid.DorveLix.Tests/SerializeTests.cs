@@ -70,6 +70,29 @@ namespace Shared.Droid.DorveLix.Tests
 			Assert.Equal ("\"country:CN\"", writer.ToString ());
 		}
 
+		class Point : Java.Lang.Object, IJSONAware
+		{
+			public string ToJSONString () => "[1,2]";
+		}
+
+		class Tagged : Java.Lang.Object, IJSONSerializable
+		{
+			public void Write (JSONSerializer serializer, Java.Lang.Object fieldName, IType fieldType) => serializer.Write ("tag of " + fieldName);
+		}
+
+		[Fact]
+		public void ValuesThatWriteThemselvesAreWrittenTheirWay ()
+		{
+			var map = new JavaDictionary<string, Java.Lang.Object> { { "point", new Point () }, { "t", new Tagged () } };
+			Assert.Equal ("{\"point\":[1,2],\"t\":\"tag of t\"}", JSON.ToJSONString (map));
+
+			var json = (JSON) JSON.Parse ("{\"a\":[true]}");
+			Assert.Equal ("{\"a\":[true]}", json.ToJSONString ());
+			var text = new Java.IO.StringWriter ();
+			json.WriteJSONString (text);
+			Assert.Equal ("{\"a\":[true]}", text.ToString ());
+		}
+
 		[Fact]
 		public void JSONWriterWritesObjectsAndArraysIntoAWriter ()
 		{

@@ -13,8 +13,6 @@ namespace Java.Lang
 
 		// The Java class of a C# peer type (for a C# subclass, its callable wrapper).
 		public static Class FromType (Type type) => GetObject<Class> (JavaVM.NewRef (CallableWrappers.JavaClassOf (type)), JniHandleOwnership.DoNotTransfer);
-
-		public string Name => JavaVM.ClassName ((Type) JavaVM.Deref (Handle)).Replace ('/', '.');
 	}
 }
 
@@ -139,7 +137,6 @@ namespace Java.Math
 	public class BigDecimal : Lang.Number
 	{
 		public BigDecimal (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public BigDecimal (decimal value) : base (JavaVM.NewRef (value), JniHandleOwnership.DoNotTransfer) { }
 		public decimal Value => (decimal) JavaVM.Deref (Handle);
 	}
 
@@ -214,7 +211,7 @@ namespace Java.IO
 	}
 
 	[Register ("java/io/Writer", DoNotGenerateAcw = true)]
-	public abstract class Writer : Java.Lang.Object, ICloseable, IFlushable
+	public abstract class Writer : Java.Lang.Object, Lang.IAppendable, ICloseable, IFlushable
 	{
 		protected Writer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public void Close () => ((System.IO.TextWriter) JavaVM.Deref (Handle)).Dispose ();

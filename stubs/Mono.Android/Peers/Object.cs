@@ -48,7 +48,6 @@ namespace Java.Lang
 
 		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class => (T) JavaVM.GetPeer (handle, typeof (T));
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class => GetObject<T> (handle, transfer);
-		public static Object GetObject (IntPtr handle, JniHandleOwnership transfer, Type type) => (Object) JavaVM.GetPeer (handle, type ?? typeof (Object));
 
 		// Java's toString, equals and hashCode of the Java-side object.
 		public override string ToString () => JavaVM.ToJavaString (JavaVM.Deref (handle));
@@ -57,7 +56,6 @@ namespace Java.Lang
 
 		public static implicit operator Object (string value) => value == null ? null : new String (value);
 		public static implicit operator Object (int value) => new Integer (value);
-		public static implicit operator Object (long value) => new Long (value);
 		public static implicit operator Object (bool value) => new Boolean (value);
 		public static implicit operator Object (double value) => new Double (value);
 	}
@@ -137,10 +135,8 @@ namespace Java.Lang
 		object Value => JavaVM.Deref (Handle);
 		public int IntValue () => Convert.ToInt32 (Value);
 		public long LongValue () => Convert.ToInt64 (Value);
-		public double DoubleValue () => Convert.ToDouble (Value);
 		public static explicit operator int (Number n) => n.IntValue ();
 		public static explicit operator long (Number n) => n.LongValue ();
-		public static explicit operator double (Number n) => n.DoubleValue ();
 	}
 
 	[Register ("java/lang/Number", DoNotGenerateAcw = true)]
@@ -160,7 +156,6 @@ namespace Java.Lang
 	public sealed class Long : Number
 	{
 		public Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public Long (long value) : base (JavaVM.NewRef (value), JniHandleOwnership.DoNotTransfer) { }
 	}
 
 	[Register ("java/lang/Double", DoNotGenerateAcw = true)]
@@ -207,8 +202,6 @@ namespace Java.Lang
 	public abstract class Enum : Object
 	{
 		protected Enum (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public string Name () => ((java.lang.Enum) JavaVM.Deref (Handle)).name ();
-		public int Ordinal () => ((java.lang.Enum) JavaVM.Deref (Handle)).ordinal ();
 	}
 
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]

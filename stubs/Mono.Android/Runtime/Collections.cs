@@ -146,16 +146,7 @@ namespace Android.Runtime
 
 		public static new JavaDictionary<K, V> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => (JavaDictionary<K, V>) JavaVM.GetPeer (handle, typeof (JavaDictionary<K, V>));
 		public static IntPtr ToLocalJniHandle (IDictionary<K, V> dictionary)
-		{
-			if (dictionary == null)
-				return IntPtr.Zero;
-			if (dictionary is Java.Lang.Object peer)
-				return peer.Handle;
-			var map = new Dictionary<object, object> ();
-			foreach (var e in dictionary)
-				map [JNIEnv.ToJava (e.Key)] = JNIEnv.ToJava (e.Value);
-			return JavaVM.NewRef (map);
-		}
+			=> JavaDictionary.ToLocalJniHandle (dictionary as IDictionary ?? dictionary?.ToDictionary (e => (object) e.Key, e => (object) e.Value));
 	}
 
 	[Register ("java/util/Collection", DoNotGenerateAcw = true)]

@@ -179,8 +179,6 @@ namespace Android.Runtime
 			return result;
 		}
 
-		public static T [] GetArray<T> (IntPtr handle) => (T []) GetArray (handle, JniHandleOwnership.DoNotTransfer, typeof (T));
-
 		// A Java-side value as C# code sees it: primitives and strings as they are, objects as peers.
 		public static object FromJava (object value, Type type)
 		{
@@ -206,6 +204,5 @@ namespace Android.Runtime
 	public static class CharSequence
 	{
 		public static IntPtr ToLocalJniHandle (Java.Lang.ICharSequence value) => value == null ? IntPtr.Zero : JavaVM.NewRef (value.ToString ());
-		public static IntPtr ToLocalJniHandle (string value) => JavaVM.NewRef (value);
 	}
 }

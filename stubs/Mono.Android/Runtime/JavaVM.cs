@@ -118,9 +118,10 @@ namespace Java.Interop
 			var value = Deref (handle);
 			if (target == typeof (string))
 				return value == null ? null : ToJavaString (value);
+			var registered = PeerTypes;
 			Type peerType = null;
 			for (var t = value.GetType (); t != null && peerType == null; t = t.BaseType)
-				if ((TypeManager.Lookup (ClassName (t)) ?? PeerTypes.GetValueOrDefault (ClassName (t))) is Type p && target.IsAssignableFrom (p))
+				if ((TypeManager.Lookup (ClassName (t)) ?? registered.GetValueOrDefault (ClassName (t))) is Type p && target.IsAssignableFrom (p))
 					peerType = p;
 			if (peerType == null && target.IsInterface)
 				peerType = InvokerOf (target);
@@ -443,7 +444,6 @@ namespace Java.Interop
 			public static int hashCode (object self) => self.GetHashCode ();
 			public static bool equals (object self, object other) => self.Equals (other);
 			public static Type getClass (object self) => self.GetType ();
-			public static string getMessage (object self) => (self as Exception)?.Message;
 		}
 	}
 

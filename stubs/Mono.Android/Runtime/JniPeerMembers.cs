@@ -50,7 +50,6 @@ namespace Java.Interop
 		public JniArgumentValue (double value) : this () { d = value; }
 		public JniArgumentValue (IntPtr value) : this () { l = value; }
 		public JniArgumentValue (JniObjectReference value) : this () { l = value.Handle; }
-		public JniArgumentValue (IJavaPeerable value) : this () { l = value == null ? IntPtr.Zero : value.PeerReference.Handle; }
 
 		// The argument as the Java-side value its descriptor names.
 		internal unsafe static object [] Read (string signature, JniArgumentValue* args)
@@ -79,9 +78,7 @@ namespace Java.Interop
 	{
 		JniType type;
 
-		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType) : this (jniPeerTypeName, managedPeerType, false) { }
-
-		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface)
+		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType)
 		{
 			JniPeerTypeName = jniPeerTypeName;
 			ManagedPeerType = managedPeerType;
@@ -230,6 +227,5 @@ namespace Android.Runtime
 	public class XAPeerMembers : Java.Interop.JniPeerMembers
 	{
 		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : base (jniPeerTypeName, managedPeerType) { }
-		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface) : base (jniPeerTypeName, managedPeerType, isInterface) { }
 	}
 }

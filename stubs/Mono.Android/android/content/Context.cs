@@ -7,7 +7,5 @@ namespace android.content
 
 		// The app's resources: those of the package this context's class is in.
 		public virtual android.content.res.Resources getResources () => resources ??= new android.content.res.Resources (GetType ());
-
-		public string getString (int resId) => getResources ().getString (resId);
 	}
 }

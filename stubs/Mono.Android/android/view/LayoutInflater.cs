@@ -5,7 +5,7 @@ using System.Xml.Linq;
 namespace android.view
 {
 	// Builds a view tree from a layout resource: each element a view of the android.widget (or
-	// android.view) class it names, with its android:id, android:text, android:hint and android:visibility.
+	// android.view) class it names, with its android:id, android:text and android:visibility.
 	public class LayoutInflater
 	{
 		static readonly XNamespace android = "http://schemas.android.com/apk/res/android";
@@ -42,10 +42,8 @@ namespace android.view
 			case "gone": view.setVisibility (View.GONE); break;
 			case "invisible": view.setVisibility (View.INVISIBLE); break;
 			}
-			if (view is android.widget.TextView text) {
-				text.setText (res.Text ((string) element.Attribute (android + "text")) ?? "");
-				text.setHint (res.Text ((string) element.Attribute (android + "hint")));
-			}
+			if (view is android.widget.TextView text)
+				text.setText ((string) element.Attribute (android + "text") ?? "");
 			if (view is ViewGroup group)
 				foreach (var child in element.Elements ())
 					group.addView (Create (child, res));

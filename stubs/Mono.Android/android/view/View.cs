@@ -11,7 +11,6 @@ namespace android.view
 		readonly android.content.Context context;
 		int id = NO_ID;
 		int visibility = VISIBLE;
-		internal ViewGroup parent;
 
 		public View (android.content.Context context)
 		{
@@ -23,7 +22,6 @@ namespace android.view
 		public void setId (int id) => this.id = id;
 		public int getVisibility () => visibility;
 		public void setVisibility (int visibility) => this.visibility = visibility;
-		public ViewGroup getParent () => parent;
 
 		public View findViewById (int id) => id == NO_ID ? null : FindViewTraversal (id);
 

@@ -9,18 +9,9 @@ namespace android.view
 
 		public ViewGroup (android.content.Context context) : base (context) { }
 
-		public void addView (View child)
-		{
-			child.parent = this;
-			children.Add (child);
-		}
+		public void addView (View child) => children.Add (child);
 
-		public void removeAllViews ()
-		{
-			foreach (var child in children)
-				child.parent = null;
-			children.Clear ();
-		}
+		public void removeAllViews () => children.Clear ();
 
 		public int getChildCount () => children.Count;
 		public View getChildAt (int index) => index >= 0 && index < children.Count ? children [index] : null;

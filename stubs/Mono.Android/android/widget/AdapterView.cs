@@ -10,8 +10,6 @@ namespace android.widget
 
 		public abstract ListAdapter getAdapter ();
 
-		public object getItemAtPosition (int position) => getAdapter ()?.getItem (position);
-
 		public void setOnItemClickListener (OnItemClickListener listener) => onItemClickListener = listener;
 
 		public bool performItemClick (android.view.View view, int position, long id)

@@ -20,7 +20,6 @@ namespace android.widget
 		public android.content.Context getContext () => context;
 		public override int getCount () => objects.Count;
 		public override object getItem (int position) => objects [position];
-		public int getPosition (object item) => objects.IndexOf (item);
 
 		public void clear ()
 		{

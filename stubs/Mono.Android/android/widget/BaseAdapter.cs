@@ -11,7 +11,6 @@ namespace android.widget
 
 		public abstract int getCount ();
 		public abstract object getItem (int position);
-		public virtual long getItemId (int position) => position;
 		public abstract android.view.View getView (int position, android.view.View convertView, android.view.ViewGroup parent);
 
 		internal void registerDataSetObserver (Action observer) => observers.Add (observer);

@@ -5,7 +5,6 @@ namespace android.widget
 	{
 		int getCount ();
 		object getItem (int position);
-		long getItemId (int position);
 		android.view.View getView (int position, android.view.View convertView, android.view.ViewGroup parent);
 	}
 }

@@ -4,14 +4,11 @@ namespace android.widget
 	public class TextView : android.view.View
 	{
 		string text = "";
-		string hint;
 
 		public TextView (android.content.Context context) : base (context) { }
 
 		// text: a java.lang.CharSequence.
 		public virtual void setText (string text) => this.text = text ?? "";
 		public virtual object getText () => text;
-		public void setHint (string hint) => this.hint = hint;
-		public string getHint () => hint;
 	}
 }

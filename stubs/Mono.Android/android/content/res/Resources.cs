@@ -33,9 +33,6 @@ namespace android.content.res
 			throw new Resources.NotFoundException ("no R class for " + type.FullName);
 		}
 
-		public string getResourceTypeName (int id) => Find (id).DeclaringType.Name;
-		public string getResourceEntryName (int id) => Find (id).Name;
-
 		// The id of a resource by name and type ("country_list", "id").
 		public int getIdentifier (string name, string defType, string defPackage)
 		{
@@ -70,21 +67,7 @@ namespace android.content.res
 				return XDocument.Load (stream);
 		}
 
-		public string getString (int id)
-		{
-			var name = getResourceEntryName (id);
-			var prefix = "res/values";
-			foreach (var file in r.Assembly.GetManifestResourceNames ().Where (n => n.StartsWith (prefix) && n.EndsWith (".xml")))
-				using (var stream = r.Assembly.GetManifestResourceStream (file)) {
-					var value = XDocument.Load (stream).Root.Elements ("string").FirstOrDefault (e => (string) e.Attribute ("name") == name);
-					if (value != null)
-						return value.Value;
-				}
-			throw new NotFoundException ("String resource ID #0x" + id.ToString ("x"));
-		}
-
-		// A reference in a layout ("@string/name", "@+id/name") as its value or id.
-		internal string Text (string value) => value != null && value.StartsWith ("@string/") ? getString (getIdentifier (value.Substring (8), "string", null)) : value;
+		// An id in a layout ("@+id/name").
 		internal int Id (string value) => value == null ? android.view.View.NO_ID : getIdentifier (value.Substring (value.IndexOf ('/') + 1), "id", null);
 
 		public class NotFoundException : Exception

@@ -14,11 +14,7 @@ namespace com.alibaba.fastjson
 
 		public JSONArray (IList list) { this.list = list.Cast<object> ().ToList (); }
 
-		public object get (int index) => list [index];
 		public bool add (object value) { list.Add (value); return true; }
-		public int size () => list.Count;
-		public JSONObject getJSONObject (int index) => list [index] as JSONObject;
-		public string getString (int index) => util.TypeUtils.castToString (list [index]);
 
 		public object this [int index] { get => list [index]; set => list [index] = value; }
 		public int Count => list.Count;

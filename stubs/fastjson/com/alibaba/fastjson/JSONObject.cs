@@ -53,11 +53,6 @@ namespace com.alibaba.fastjson
 		}
 
 		public bool containsKey (object key) => map.ContainsKey (Key (key));
-		public int size () => map.Count;
-		public bool isEmpty () => map.Count == 0;
-		public string getString (string key) => util.TypeUtils.castToString (get (key));
-		public JSONObject getJSONObject (string key) => get (key) as JSONObject;
-		public JSONArray getJSONArray (string key) => get (key) as JSONArray;
 
 		IEnumerable<object> OrderedKeys ()
 		{

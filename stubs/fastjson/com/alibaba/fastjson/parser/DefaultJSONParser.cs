@@ -22,7 +22,6 @@ namespace com.alibaba.fastjson.parser
 		protected ParseContext contex;
 		public int resolveStatus = NONE;
 		public FieldTypeResolver fieldTypeResolver;
-		protected readonly object input;
 		string dateFormatPattern;
 		java.text.DateFormat dateFormat;
 		List<ResolveTask> resolveTaskList;
@@ -33,17 +32,14 @@ namespace com.alibaba.fastjson.parser
 
 		public DefaultJSONParser (string input, ParserConfig config) : this (input, config, JSON.DEFAULT_PARSER_FEATURE) { }
 
-		public DefaultJSONParser (string input, ParserConfig config, int features) : this (input, new JSONLexer (input, features), config) { }
+		public DefaultJSONParser (string input, ParserConfig config, int features) : this (new JSONLexer (input, features), config) { }
 
-		public DefaultJSONParser (char [] input, int length, ParserConfig config, int features) : this (input, new JSONLexer (input, length, features), config) { }
+		public DefaultJSONParser (char [] input, int length, ParserConfig config, int features) : this (new JSONLexer (input, length, features), config) { }
 
 		public DefaultJSONParser (JSONLexer lexer) : this (lexer, ParserConfig.getGlobalInstance ()) { }
 
-		public DefaultJSONParser (JSONLexer lexer, ParserConfig config) : this (null, lexer, config) { }
-
-		public DefaultJSONParser (object input, JSONLexer lexer, ParserConfig config)
+		public DefaultJSONParser (JSONLexer lexer, ParserConfig config)
 		{
-			this.input = input;
 			this.lexer = lexer;
 			parserConfig = config ?? ParserConfig.getGlobalInstance ();
 			symbolTable = parserConfig.symbolTable;
@@ -52,11 +48,8 @@ namespace com.alibaba.fastjson.parser
 		}
 
 		public ParserConfig getConfig () => parserConfig;
-		public JSONLexer getLexer () => lexer;
-		public string getInput () => input as string ?? lexer.text;
 
 		public void config (Feature feature, bool state) => lexer.config (feature, state);
-		public bool isEnabled (Feature feature) => lexer.isEnabled (feature);
 
 		// Date formats
 

@@ -42,8 +42,6 @@ namespace com.alibaba.fastjson.serializer
 		public void config (SerializerFeature feature, bool state) => @out.config (feature, state);
 		public bool isEnabled (SerializerFeature feature) => @out.isEnabled (feature);
 
-		public override string ToString () => @out.ToString ();
-
 		// Filters
 
 		public List<NameFilter> getNameFilters () => nameFilters ??= new List<NameFilter> ();
@@ -175,12 +173,6 @@ namespace com.alibaba.fastjson.serializer
 		}
 
 		public void setContext (SerialContext context) => this.context = context;
-
-		public void popContext ()
-		{
-			if (context != null)
-				context = context.parent;
-		}
 
 		// Whether the object is being written already, above this point (a cycle).
 		public bool containsReference (object value)

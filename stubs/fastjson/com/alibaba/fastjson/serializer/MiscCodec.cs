@@ -4,8 +4,7 @@ using System.Text;
 
 namespace com.alibaba.fastjson.serializer
 {
-	// Values that write themselves (JSONAware, JSONSerializable, JSONStreamAware), bytes as
-	// base64, a class by its name, a throwable by its message.
+	// Values that write themselves (JSONAware, JSONSerializable, JSONStreamAware), and bytes as base64.
 	public class MiscCodec : ObjectSerializer
 	{
 		public static readonly MiscCodec instance = new MiscCodec ();
@@ -27,14 +26,6 @@ namespace com.alibaba.fastjson.serializer
 				break;
 			case byte [] bytes:
 				@out.writeString (Convert.ToBase64String (bytes));
-				break;
-			case Type t:
-				@out.writeString (Java.Interop.JavaVM.ClassName (t).Replace ('/', '.'));
-				break;
-			case Exception e:
-				@out.write ("{\"message\":");
-				@out.writeString (e.Message);
-				@out.write ('}');
 				break;
 			}
 		}

@@ -67,8 +67,6 @@ namespace com.alibaba.fastjson.serializer
 				serializer = CollectionCodec.instance;
 			else if (typeof (java.lang.Enum).IsAssignableFrom (clazz))
 				serializer = EnumSerializer.instance;
-			else if (typeof (Type).IsAssignableFrom (clazz) || typeof (Exception).IsAssignableFrom (clazz))
-				serializer = MiscCodec.instance;
 			else
 				return registerIfNotExists (clazz);
 			put (clazz, serializer);

@@ -89,12 +89,8 @@ namespace com.alibaba.fastjson.serializer
 			return sb.ToString ();
 		}
 
-		public int size () => buf.Length;
-
 		public string toString () => buf.ToString ();
 		public override string ToString () => toString ();
-
-		public byte [] toBytes (string charsetName) => Encoding.GetEncoding (charsetName ?? "UTF-8").GetBytes (buf.ToString ());
 
 		public void writeTo (TextWriter @out) => @out.Write (buf.ToString ());
 
