@@ -21,19 +21,19 @@ namespace com.alibaba.fastjson.parser
 		public const int END = 4;
 
 		public static readonly char [] CA = "ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz0123456789+/".ToCharArray ();
-		protected static readonly int [] digits = BuildDigits ();
+		private static readonly int [] digits = BuildDigits ();
 		// Which ASCII characters may start, and continue, an unquoted name.
 		public static readonly bool [] firstIdentifierFlags = BuildIdentifierFlags (false);
 		public static readonly bool [] identifierFlags = BuildIdentifierFlags (true);
 
 		public readonly string text;
 		public int len;
-		protected int bp;
-		protected char ch;
-		protected int sp;
-		protected int np;
+		private int bp;
+		private char ch;
+		private int sp;
+		private int np;
 		public int pos;
-		protected char [] sbuf = new char [64];
+		private char [] sbuf = new char [64];
 		public int features;
 		public int matchStat = UNKNOWN;
 		public bool isDouble;

@@ -79,7 +79,7 @@ namespace com.alibaba.fastjson.serializer
 			properties.Add (new Property {
 				Name = jsonName, Member = member, Type = type, Ordinal = a?.ordinal ?? 0,
 				Format = a != null && a.format.Length > 0 ? a.format : null,
-				Transient = field != null && field.IsNotSerialized,
+				Transient = field != null && (field.Attributes & FieldAttributes.NotSerialized) != 0,
 			});
 		}
 
