@@ -76,10 +76,14 @@ namespace com.alibaba.fastjson.serializer
 			string jsonName = a != null && a.name.Length > 0 ? a.name
 				: aliasMap != null && aliasMap.Contains (name) ? (string) aliasMap [name]
 				: naming != null ? naming.translate (name) : name;
+			// Java's transient is .NET's [NonSerialized].
+#pragma warning disable SYSLIB0050
+			bool transient = field != null && (field.Attributes & FieldAttributes.NotSerialized) != 0;
+#pragma warning restore SYSLIB0050
 			properties.Add (new Property {
 				Name = jsonName, Member = member, Type = type, Ordinal = a?.ordinal ?? 0,
 				Format = a != null && a.format.Length > 0 ? a.format : null,
-				Transient = field != null && (field.Attributes & FieldAttributes.NotSerialized) != 0,
+				Transient = transient,
 			});
 		}
 
