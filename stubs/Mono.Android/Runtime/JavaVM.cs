@@ -116,8 +116,6 @@ namespace Java.Interop
 			if (existing != null)
 				return existing;
 			var value = Deref (handle);
-			if (target == typeof (string))
-				return value == null ? null : ToJavaString (value);
 			var registered = PeerTypes;
 			Type peerType = null;
 			for (var t = value.GetType (); t != null && peerType == null; t = t.BaseType)
