@@ -84,6 +84,18 @@ namespace Shared.Droid.DorveLix.Tests
 		}
 
 		[Fact]
+		public void LexerScansFieldsByTheHashOfTheirName ()
+		{
+			var lexer = new JSONLexer ("{\"abbr\":\"CN\",\"code\":86}");
+			Assert.Equal ("CN", lexer.ScanFieldString (Com.Alibaba.Fastjson.Util.TypeUtils.Fnv_64_lower ("ABBR")));
+			Assert.Equal (JSONLexer.Value, lexer.MatchStat);
+			Assert.Equal (0, lexer.ScanFieldInt (Com.Alibaba.Fastjson.Util.TypeUtils.Fnv_64_lower ("name")));
+			Assert.Equal (JSONLexer.NotMatchName, lexer.MatchStat);
+			Assert.Equal (86, lexer.ScanFieldInt (Com.Alibaba.Fastjson.Util.TypeUtils.Fnv_64_lower ("code")));
+			Assert.Equal (JSONLexer.End, lexer.MatchStat);
+		}
+
+		[Fact]
 		public void DefaultJSONParserParsesObjectsArraysAndReferences ()
 		{
 			var parser = new DefaultJSONParser ("{\"x\":[1,{\"y\":2}]}");
@@ -99,6 +111,17 @@ namespace Shared.Droid.DorveLix.Tests
 			var value = parser.Parse ();
 			parser.HandleResovleTask (value);
 			Assert.Equal ("{\"a\":{\"b\":1},\"c\":{\"b\":1}}", value.ToString ());
+		}
+
+		[Fact]
+		public void ParserReadsDatesInItsDateFormat ()
+		{
+			var parser = new DefaultJSONParser ("\"2020/01/02\"");
+			Assert.Equal (JSON.DeffaultDateFormat, parser.DateFomartPattern);
+			parser.SetDateFormat ("yyyy/MM/dd");
+			Assert.Equal ("yyyy/MM/dd", parser.DateFomartPattern);
+			var date = (Java.Util.Date) parser.ParseObject (Java.Lang.Class.FromType (typeof (Java.Util.Date)));
+			Assert.Equal (new System.DateTime (2020, 1, 2), date.Value);
 		}
 
 		[Fact]
