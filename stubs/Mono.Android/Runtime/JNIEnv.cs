@@ -49,7 +49,7 @@ namespace Android.Runtime
 			var target = JavaVM.Deref (jobject);
 			nonvirtual &= target != null && CallableWrappers.IsWrapper (target.GetType ());
 			var cls = m.Static ? m.Class : nonvirtual ? (Type) JavaVM.Deref (jclass) : target?.GetType () ?? throw new NullReferenceException ("java.lang.NullPointerException: " + m.Name);
-			var values = args == null ? new object [0] : JniArgumentValue.Read (m.Signature, (JniArgumentValue*) args);
+			var values = JniArgumentValue.Read (m.Signature, (JniArgumentValue*) args);
 			return JniPeerMembers.Guard (() => JavaVM.Call (JavaVM.ResolveMethod (cls, m.Name, m.Signature, m.Static), target, values, nonvirtual));
 		}
 
@@ -97,11 +97,7 @@ namespace Android.Runtime
 
 		// Construction in the older generated style.
 		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, JniArgumentValue* args)
-		{
-			var cls = CallableWrappers.JavaClassOf (type);
-			var values = args == null ? new object [0] : JniArgumentValue.Read (jniCtorSignature, args);
-			return JavaVM.NewRef (JniPeerMembers.Guard (() => JavaVM.Call (JavaVM.ResolveMethod (cls, "<init>", jniCtorSignature, false), null, values)));
-		}
+			=> JavaVM.NewRef (JniInstanceMethods.New (CallableWrappers.JavaClassOf (type), jniCtorSignature, args));
 
 		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, JniArgumentValue* args = null) { }
 

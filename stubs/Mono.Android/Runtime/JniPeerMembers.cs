@@ -51,9 +51,11 @@ namespace Java.Interop
 		public JniArgumentValue (IntPtr value) : this () { l = value; }
 		public JniArgumentValue (JniObjectReference value) : this () { l = value.Handle; }
 
-		// The argument as the Java-side value its descriptor names.
+		// The arguments (none where args is null) as the Java-side values their descriptors name.
 		internal unsafe static object [] Read (string signature, JniArgumentValue* args)
 		{
+			if (args == null)
+				return new object [0];
 			var ps = JavaVM.ParseSignature (signature).Parameters;
 			var values = new object [ps.Length];
 			for (int n = 0; n < ps.Length; n++) {
@@ -125,8 +127,14 @@ namespace Java.Interop
 		public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
 		{
 			var cls = declaringType == members.ManagedPeerType ? members.JniPeerType.Class : CallableWrappers.JavaClassOf (declaringType);
-			var values = parameters == null ? new object [0] : JniArgumentValue.Read (constructorSignature, parameters);
-			return JniPeerMembers.Ref (JniPeerMembers.Guard (() => JavaVM.Call (JavaVM.ResolveMethod (cls, "<init>", constructorSignature, false), null, values)));
+			return JniPeerMembers.Ref (New (cls, constructorSignature, parameters));
+		}
+
+		// A new Java-side object of the class, by the constructor of that signature.
+		internal static object New (Type cls, string constructorSignature, JniArgumentValue* parameters)
+		{
+			var values = JniArgumentValue.Read (constructorSignature, parameters);
+			return JniPeerMembers.Guard (() => JavaVM.Call (JavaVM.ResolveMethod (cls, "<init>", constructorSignature, false), null, values));
 		}
 
 		public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters)
@@ -139,7 +147,7 @@ namespace Java.Interop
 		{
 			var (name, sig) = JniPeerMembers.Split (id);
 			var target = JniPeerMembers.Target (self) ?? throw new NullReferenceException ("java.lang.NullPointerException: " + id);
-			var values = parameters == null ? new object [0] : JniArgumentValue.Read (sig, parameters);
+			var values = JniArgumentValue.Read (sig, parameters);
 			// A C# subclass calling into its bound base: the method of its nearest bound Java class,
 			// not the callable wrapper's override that would come back to C#.
 			bool nonvirtual = !isAbstract && self.GetType () != members.ManagedPeerType && CallableWrappers.IsWrapper (target.GetType ());
@@ -174,7 +182,7 @@ namespace Java.Interop
 		object Invoke (string id, JniArgumentValue* parameters)
 		{
 			var (name, sig) = JniPeerMembers.Split (id);
-			var values = parameters == null ? new object [0] : JniArgumentValue.Read (sig, parameters);
+			var values = JniArgumentValue.Read (sig, parameters);
 			return JniPeerMembers.Guard (() => JavaVM.Call (JavaVM.ResolveMethod (members.JniPeerType.Class, name, sig, true), null, values));
 		}
 

@@ -144,25 +144,17 @@ namespace com.alibaba.fastjson.serializer
 					var key = serializer.processKey (@object, p.Name, value);
 					var original = value;
 					value = JSONSerializer.processValue (serializer, @object, key, value);
-					if (value == null) {
-						var empty = NullValue (@out, p.Type);
-						if (empty == null && !@out.isEnabled (SerializerFeature.WriteMapNullValue))
-							continue;
-						if (seperator != '\0')
-							@out.write (seperator);
-						if (pretty)
-							serializer.println ();
-						@out.writeFieldName (JSON.ToKey (key));
-						@out.write (empty ?? "null");
-						seperator = ',';
+					var empty = value == null ? NullValue (@out, p.Type) : null;
+					if (value == null && empty == null && !@out.isEnabled (SerializerFeature.WriteMapNullValue))
 						continue;
-					}
 					if (seperator != '\0')
 						@out.write (seperator);
 					if (pretty)
 						serializer.println ();
 					@out.writeFieldName (JSON.ToKey (key));
-					if (p.Format != null && ReferenceEquals (value, original))
+					if (value == null)
+						@out.write (empty ?? "null");
+					else if (p.Format != null && ReferenceEquals (value, original))
 						serializer.writeWithFormat (value, p.Format);
 					else
 						serializer.writeWithFieldName (value, key, p.Type, 0);
