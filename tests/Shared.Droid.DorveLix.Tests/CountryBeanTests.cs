@@ -14,6 +14,7 @@ namespace Shared.Droid.DorveLix.Tests
 			Assert.Equal (("CN", "中国", "86", "China", "zhongguo"), (china.Abbr, china.Chinese, china.Code, china.English, china.Spell));
 			Assert.Equal (("JP", "81", null), (japan.Abbr, japan.Code, japan.English));
 			Assert.Same (china, Java.Lang.Object.GetObject<CountryBean> (china.Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer));
+			Assert.Throws<System.InvalidCastException> (() => Android.Runtime.Extensions.JavaCast<IOnCountryCodeCallback> (china));
 		}
 	}
 }

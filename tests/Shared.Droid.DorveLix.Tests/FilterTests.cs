@@ -112,6 +112,10 @@ namespace Shared.Droid.DorveLix.Tests
 			Assert.Equal (new [] { "countryCode", "CountryCode", "country_code", "country-code" },
 				System.Array.ConvertAll (PropertyNamingStrategy.Values (), s => s.Translate ("countryCode")));
 			Assert.Equal (PropertyNamingStrategy.SnakeCase, PropertyNamingStrategy.ValueOf ("SnakeCase"));
+
+			var aliases = new SerializeConfig ();
+			aliases.Put (beanClass, new JavaBeanSerializer (beanClass, "abbr", "code"));
+			Assert.Equal ("{\"abbr\":\"CN\",\"code\":\"86\"}", JSON.ToJSONString (China (), aliases));
 		}
 	}
 }

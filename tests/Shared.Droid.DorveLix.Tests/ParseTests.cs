@@ -54,6 +54,7 @@ namespace Shared.Droid.DorveLix.Tests
 			Assert.Equal ("{\"a\":2,\"b\":1,\"c\":3}", JSON.Parse (text).ToString ());
 			Assert.Equal (text, JSON.Parse (text, Feature.OrderedField).ToString ());
 			Assert.Equal (Feature.OrderedField.Mask, Feature.ValueOf ("OrderedField").Mask);
+			Assert.Equal (1 << 17, Feature.SupportAutoType.Mask);
 		}
 
 		[Theory]

@@ -19,8 +19,8 @@ namespace Shared.Droid.DorveLix.Tests
 			var map = new JavaDictionary<string, Java.Lang.Object> { { "text", "a\"b\\\n\t" }, { "n", 3 }, { "d", 2.5 }, { "none", null } };
 			map ["list"] = new JavaList<Java.Lang.Object> { 1, "x", true };
 			map ["bean"] = China ();
-			Assert.Equal ("{\"text\":\"a\\\"b\\\\\\n\\t\",\"n\":3,\"d\":2.5,\"list\":[1,\"x\",true],"
-				+ "\"bean\":{\"abbr\":\"CN\",\"chinese\":\"中国\",\"code\":\"86\",\"key\":\"中国\",\"number\":\"86\"}}", JSON.ToJSONString (map));
+			Assert.Equal ("{\"bean\":{\"abbr\":\"CN\",\"chinese\":\"中国\",\"code\":\"86\",\"key\":\"中国\",\"number\":\"86\"},"
+				+ "\"d\":2.5,\"list\":[1,\"x\",true],\"n\":3,\"text\":\"a\\\"b\\\\\\n\\t\"}", JSON.ToJSONString (map));
 			Assert.Equal ("{\"a\":[1,2.5,\"x\"],\"b\":{\"c\":true}}", JSON.ToJSONString (JSON.Parse ("{\"a\":[1,2.5,\"x\"],\"b\":{\"c\":true}}")));
 			Assert.Equal ("[1,2]", System.Text.Encoding.UTF8.GetString (JSON.ToJSONBytes (JSON.Parse ("[1,2]"))));
 		}
@@ -109,6 +109,12 @@ namespace Shared.Droid.DorveLix.Tests
 			writer.EndObject ();
 			writer.Flush ();
 			Assert.Equal ("{\"a\":1,\"b\":[\"x\",{\"abbr\":\"CN\",\"chinese\":\"中国\",\"code\":\"86\",\"key\":\"中国\",\"number\":\"86\"}]}", text.ToString ());
+
+			var orphan = new Java.IO.StringWriter ();
+			var keyOnly = new JSONWriter (orphan);
+			keyOnly.WriteKey ("orphan");
+			keyOnly.Flush ();
+			Assert.Equal ("\"orphan\"", orphan.ToString ());
 
 			var output = new Java.IO.StringWriter ();
 			JSON.WriteJSONStringTo (JSON.Parse ("[true]"), output);

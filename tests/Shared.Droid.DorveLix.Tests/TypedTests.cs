@@ -75,8 +75,8 @@ namespace Shared.Droid.DorveLix.Tests
 			Assert.Null (TypeUtils.LoadClass ("no.such.Type", null));
 
 			var map = new IdentityHashMap (16);
-			Assert.True (map.Put (BeanClass, "bean"));
-			Assert.False (map.Put (BeanClass, "again"));
+			Assert.False (map.Put (BeanClass, "bean"));
+			Assert.True (map.Put (BeanClass, "again"));
 			Assert.Equal ("again", map.Get (BeanClass).ToString ());
 			Assert.Equal (BeanClass, map.FindClass ("com.widget.dorvelix.contact.CountryBean"));
 
@@ -113,6 +113,10 @@ namespace Shared.Droid.DorveLix.Tests
 			var bean = (CountryBean) JSON.ParseObject ("{\"abbr\":\"CN\",\"capital\":\"Beijing\",\"population\":1400}", BeanClass, extras);
 			Assert.Equal ("CN", bean.Abbr);
 			Assert.Equal (new [] { "capital=Beijing:String", "population=1400:Long" }, extras.Seen);
+
+			// Without IgnoreNotMatch a field with no setter is an error.
+			var e = Assert.Throws<JSONException> (() => JSON.ParseObject ("{\"abbr\":\"FR\",\"capital\":\"Paris\"}", BeanClass, Feature.AutoCloseSource.Mask));
+			Assert.Equal ("setter not found, class com.widget.dorvelix.contact.CountryBean, property capital", e.Message);
 		}
 
 		class Failing : Java.Lang.Object, IExtraProcessor

@@ -126,7 +126,7 @@ namespace Java.Interop
 			peerType ??= target;
 			if (peerType.IsAbstract)
 				peerType = InvokerOf (peerType);
-			return Activator.CreateInstance (peerType, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
+			return Activator.CreateInstance (peerType, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DoNotWrapExceptions, null,
 					new object [] { handle, JniHandleOwnership.DoNotTransfer }, null);
 		}
 

@@ -12,7 +12,7 @@ namespace com.alibaba.fastjson
 	{
 		readonly Dictionary<object, object> map = new Dictionary<object, object> ();
 		readonly List<object> keys = new List<object> ();
-		readonly bool ordered;
+		internal readonly bool ordered;
 
 		public JSONObject () : this (false) { }
 

@@ -58,7 +58,7 @@ namespace com.alibaba.fastjson
 			if (context?.state == JSONStreamContext.PropertyValue)
 				writer.write (',');
 			writer.writeString (key);
-			context.state = JSONStreamContext.PropertyKey;
+			context?.state = JSONStreamContext.PropertyKey;
 		}
 
 		public void writeValue (object @object)

@@ -22,13 +22,10 @@ namespace com.alibaba.fastjson.parser
 		public static readonly Feature SupportArrayToBean = new Feature ("SupportArrayToBean", 13);
 		public static readonly Feature OrderedField = new Feature ("OrderedField", 14);
 		public static readonly Feature DisableSpecialKeyDetect = new Feature ("DisableSpecialKeyDetect", 15);
-		public static readonly Feature UseObjectArray = new Feature ("UseObjectArray", 16);
-		public static readonly Feature SupportNonPublicField = new Feature ("SupportNonPublicField", 17);
-		public static readonly Feature IgnoreAutoType = new Feature ("IgnoreAutoType", 18);
-		public static readonly Feature DisableFieldSmartMatch = new Feature ("DisableFieldSmartMatch", 19);
-		public static readonly Feature SupportAutoType = new Feature ("SupportAutoType", 20);
+		public static readonly Feature SupportNonPublicField = new Feature ("SupportNonPublicField", 16);
+		public static readonly Feature SupportAutoType = new Feature ("SupportAutoType", 17);
 
-		static readonly Feature [] all = { AutoCloseSource, AllowComment, AllowUnQuotedFieldNames, AllowSingleQuotes, InternFieldNames, AllowISO8601DateFormat, AllowArbitraryCommas, UseBigDecimal, IgnoreNotMatch, SortFeidFastMatch, DisableASM, DisableCircularReferenceDetect, InitStringFieldAsEmpty, SupportArrayToBean, OrderedField, DisableSpecialKeyDetect, UseObjectArray, SupportNonPublicField, IgnoreAutoType, DisableFieldSmartMatch, SupportAutoType };
+		static readonly Feature [] all = { AutoCloseSource, AllowComment, AllowUnQuotedFieldNames, AllowSingleQuotes, InternFieldNames, AllowISO8601DateFormat, AllowArbitraryCommas, UseBigDecimal, IgnoreNotMatch, SortFeidFastMatch, DisableASM, DisableCircularReferenceDetect, InitStringFieldAsEmpty, SupportArrayToBean, OrderedField, DisableSpecialKeyDetect, SupportNonPublicField, SupportAutoType };
 
 		public readonly int mask;
 

@@ -58,8 +58,8 @@ namespace com.alibaba.fastjson.serializer
 		static IDictionary Aliases (string [] aliasList)
 		{
 			var map = new Dictionary<string, string> ();
-			for (int i = 0; aliasList != null && i + 1 < aliasList.Length; i += 2)
-				map [aliasList [i]] = aliasList [i + 1];
+			foreach (var alias in aliasList ?? new string [0])
+				map [alias] = alias;
 			return map;
 		}
 
@@ -71,7 +71,7 @@ namespace com.alibaba.fastjson.serializer
 				return;
 			var field = member as FieldInfo ?? beanType.GetField (name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
 			var a = jsonFieldSupport ? member.GetCustomAttribute<JSONField> () ?? field?.GetCustomAttribute<JSONField> () : null;
-			if (a != null && !a.serialize)
+			if (a != null && !a.serialize || aliasMap != null && !aliasMap.Contains (name))
 				return;
 			string jsonName = a != null && a.name.Length > 0 ? a.name
 				: aliasMap != null && aliasMap.Contains (name) ? (string) aliasMap [name]

@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace com.alibaba.fastjson.serializer
 {
-	// A map as a JSON object, through the filters; SortField or MapSortField orders its keys.
+	// A map as a JSON object, through the filters; SortField or MapSortField orders an unordered map's keys.
 	public sealed class MapSerializer : ObjectSerializer
 	{
 		public static readonly MapSerializer instance = new MapSerializer ();
@@ -27,7 +27,7 @@ namespace com.alibaba.fastjson.serializer
 				foreach (DictionaryEntry e in map)
 					entries.Add (e);
 				System.Collections.Generic.IEnumerable<DictionaryEntry> ordered = entries;
-				if (@out.isEnabled (SerializerFeature.MapSortField))
+				if ((@out.isEnabled (SerializerFeature.SortField) || @out.isEnabled (SerializerFeature.MapSortField)) && !(map is JSONObject { ordered: true }))
 					ordered = entries.OrderBy (e => JSON.ToKey (e.Key), System.StringComparer.Ordinal);
 				foreach (var e in ordered) {
 					object key = e.Key, value = e.Value;

@@ -31,7 +31,7 @@ namespace com.alibaba.fastjson.util
 			return null;
 		}
 
-		// Sets the value of key; true if key was new.
+		// Sets the value of key; true if key was there already.
 		public bool put (object key, object value)
 		{
 			int hash = Hash (key);
@@ -40,10 +40,10 @@ namespace com.alibaba.fastjson.util
 				for (var e = buckets [bucket]; e != null; e = e.next)
 					if (ReferenceEquals (key, e.key)) {
 						e.value = value;
-						return false;
+						return true;
 					}
 				buckets [bucket] = new Entry (key, value, hash, buckets [bucket]);
-				return true;
+				return false;
 			}
 		}
 

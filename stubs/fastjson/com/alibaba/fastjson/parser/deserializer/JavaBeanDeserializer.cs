@@ -9,8 +9,8 @@ using com.alibaba.fastjson.util;
 namespace com.alibaba.fastjson.parser.deserializer
 {
 	// Fills a bean from a JSON object: each field through its setter (setName) or public field;
-	// the fields it has no place for go to the parser's ExtraProcessors, typed by its
-	// ExtraTypeProviders, and to the bean itself where it is ExtraProcessable.
+	// the fields it has no place for are an error unless IgnoreNotMatch is on, and go to the parser's
+	// ExtraProcessors, typed by its ExtraTypeProviders, and to the bean where it is ExtraProcessable.
 	public class JavaBeanDeserializer : ObjectDeserializer
 	{
 		public readonly Type clazz;
@@ -126,6 +126,8 @@ namespace com.alibaba.fastjson.parser.deserializer
 
 		void ParseExtra (DefaultJSONParser parser, object @object, string key)
 		{
+			if (!parser.lexer.isEnabled (Feature.IgnoreNotMatch))
+				throw new JSONException ("setter not found, class " + Java.Interop.JavaVM.ClassName (clazz).Replace ('/', '.') + ", property " + key);
 			object type = null;
 			foreach (var provider in parser.getExtraTypeProviders ())
 				type ??= provider.getExtraType (@object, key);
