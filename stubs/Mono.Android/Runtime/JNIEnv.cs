@@ -107,7 +107,7 @@ namespace Android.Runtime
 		public static IntPtr NewGlobalRef (IntPtr handle) => handle;
 		public static IntPtr GetObjectClass (IntPtr handle) => JavaVM.NewRef (JavaVM.Deref (handle)?.GetType ());
 		public static bool IsInstanceOf (IntPtr handle, IntPtr jclass) => ((Type) JavaVM.Deref (jclass)).IsInstanceOfType (JavaVM.Deref (handle));
-		public static string GetClassNameFromInstance (IntPtr handle) => JavaVM.ClassName (JavaVM.Deref (handle).GetType ()).Replace ('/', '.');
+		public static string GetClassNameFromInstance (IntPtr handle) => JavaVM.JavaName (JavaVM.Deref (handle).GetType ());
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
 
 		// Strings

@@ -220,6 +220,9 @@ namespace Java.Interop
 			return (type.FullName ?? type.Name).Replace ('.', '/').Replace ('+', '$');
 		}
 
+		// Java's Class.getName (): the JNI name with dots.
+		public static string JavaName (Type type) => ClassName (type).Replace ('/', '.');
+
 		public static string Descriptor (Type type)
 		{
 			foreach (var p in primitives)
@@ -410,7 +413,7 @@ namespace Java.Interop
 			case double d: return DoubleText (d);
 			case float f: return DoubleText (f);
 			case decimal m: return m.ToString (System.Globalization.CultureInfo.InvariantCulture);
-			case Type t: return (t.IsInterface ? "interface " : "class ") + ClassName (t).Replace ('/', '.');
+			case Type t: return (t.IsInterface ? "interface " : "class ") + JavaName (t);
 			case IFormattable f: return f.ToString (null, System.Globalization.CultureInfo.InvariantCulture);
 			default: return value.ToString ();
 			}

@@ -39,7 +39,7 @@ namespace com.alibaba.fastjson.serializer
 		public JavaBeanSerializer (Type beanType, int classModifiers, IDictionary aliasMap, bool fieldOnly, bool jsonTypeSupport, bool jsonFieldSupport, bool fieldGenericSupport, PropertyNamingStrategy propertyNamingStrategy)
 		{
 			this.beanType = beanType;
-			typeName = JavaClassName (beanType);
+			typeName = Java.Interop.JavaVM.JavaName (beanType);
 			typeKey = JSON.DEFAULT_TYPE_KEY;
 			const BindingFlags flags = BindingFlags.Public | BindingFlags.Instance;
 			if (!fieldOnly)
@@ -63,8 +63,6 @@ namespace com.alibaba.fastjson.serializer
 			return map;
 		}
 
-		static string JavaClassName (Type t) => Java.Interop.JavaVM.ClassName (t).Replace ('/', '.');
-
 		void Add (string name, MemberInfo member, Type type, bool jsonFieldSupport, IDictionary aliasMap, PropertyNamingStrategy naming)
 		{
 			if (properties.Any (p => p.Name == name || p.Member.Name == member.Name))
@@ -74,7 +72,7 @@ namespace com.alibaba.fastjson.serializer
 			if (a != null && !a.serialize || aliasMap != null && !aliasMap.Contains (name))
 				return;
 			string jsonName = a != null && a.name.Length > 0 ? a.name
-				: aliasMap != null && aliasMap.Contains (name) ? (string) aliasMap [name]
+				: aliasMap != null ? (string) aliasMap [name]
 				: naming != null ? naming.translate (name) : name;
 			// Java's transient is .NET's [NonSerialized].
 #pragma warning disable SYSLIB0050

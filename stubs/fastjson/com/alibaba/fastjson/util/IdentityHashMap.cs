@@ -53,7 +53,7 @@ namespace com.alibaba.fastjson.util
 			lock (buckets)
 				foreach (var head in buckets)
 					for (var e = head; e != null; e = e.next)
-						if (e.key is Type t && Java.Interop.JavaVM.ClassName (t).Replace ('/', '.') == className)
+						if (e.key is Type t && Java.Interop.JavaVM.JavaName (t) == className)
 							return t;
 			return null;
 		}

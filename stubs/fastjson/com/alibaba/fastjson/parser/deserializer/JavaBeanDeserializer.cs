@@ -127,7 +127,7 @@ namespace com.alibaba.fastjson.parser.deserializer
 		void ParseExtra (DefaultJSONParser parser, object @object, string key)
 		{
 			if (!parser.lexer.isEnabled (Feature.IgnoreNotMatch))
-				throw new JSONException ("setter not found, class " + Java.Interop.JavaVM.ClassName (clazz).Replace ('/', '.') + ", property " + key);
+				throw new JSONException ("setter not found, class " + Java.Interop.JavaVM.JavaName (clazz) + ", property " + key);
 			object type = null;
 			foreach (var provider in parser.getExtraTypeProviders ())
 				type ??= provider.getExtraType (@object, key);
