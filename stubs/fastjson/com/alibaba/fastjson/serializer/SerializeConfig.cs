@@ -16,8 +16,7 @@ namespace com.alibaba.fastjson.serializer
 
 		public SerializeConfig ()
 		{
-			foreach (var t in new [] { typeof (bool) })
-				put (t, BooleanCodec.instance);
+			put (typeof (bool), BooleanCodec.instance);
 			foreach (var t in new [] { typeof (int), typeof (long), typeof (short), typeof (byte), typeof (float), typeof (double), typeof (BigInteger) })
 				put (t, NumberCodec.instance);
 			put (typeof (decimal), BigDecimalCodec.instance);
