@@ -34,19 +34,13 @@ namespace com.widget.dorvelix.contact
 
 		public object [] getSections () => sections.ToArray ();
 
-		public int getPositionForSection (int section)
-		{
-			if (firstPositions.Count == 0)
-				return 0;
-			return firstPositions [System.Math.Max (0, System.Math.Min (section, firstPositions.Count - 1))];
-		}
+		public int getPositionForSection (int section) => At (firstPositions, section);
 
-		public int getSectionForPosition (int position)
-		{
-			if (sectionOfPosition.Count == 0)
-				return 0;
-			return sectionOfPosition [System.Math.Max (0, System.Math.Min (position, sectionOfPosition.Count - 1))];
-		}
+		public int getSectionForPosition (int position) => At (sectionOfPosition, position);
+
+		// The value at index, clamped to the list; 0 for an empty list.
+		static int At (List<int> list, int index)
+			=> list.Count == 0 ? 0 : list [System.Math.Max (0, System.Math.Min (index, list.Count - 1))];
 
 		public bool isFirstItemInSection (int position) => firstPositions.Contains (position);
 	}
