@@ -115,7 +115,7 @@ namespace Shared.Droid.DorveLix.Tests
 			Assert.Equal (new [] { "capital=Beijing:String", "population=1400:Long" }, extras.Seen);
 
 			// Without IgnoreNotMatch a field with no setter is an error.
-			var e = Assert.Throws<JSONException> (() => JSON.ParseObject ("{\"abbr\":\"FR\",\"capital\":\"Paris\"}", BeanClass, Feature.AutoCloseSource));
+			var e = Assert.Throws<JSONException> (() => JSON.ParseObject ("{\"abbr\":\"FR\",\"capital\":\"Paris\"}", BeanClass, Feature.AutoCloseSource.Mask));
 			Assert.Equal ("setter not found, class com.widget.dorvelix.contact.CountryBean, property capital", e.Message);
 		}
 

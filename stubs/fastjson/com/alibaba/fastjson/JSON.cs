@@ -92,7 +92,7 @@ namespace com.alibaba.fastjson
 		public static object parseObject (string text, TypeReference type, params Feature [] features) => parseObject (text, type.getType (), features);
 
 		public static object parseObject (string input, object clazz, params Feature [] features)
-			=> parseObject (input, clazz, ParserConfig.getGlobalInstance (), null, features.Length == 0 ? DEFAULT_PARSER_FEATURE : DEFAULT_PARSER_FEATURE & ~Feature.IgnoreNotMatch.mask, features);
+			=> parseObject (input, clazz, ParserConfig.getGlobalInstance (), null, DEFAULT_PARSER_FEATURE, features);
 
 		public static object parseObject (string input, object clazz, ParseProcess processor, params Feature [] features)
 			=> parseObject (input, clazz, ParserConfig.getGlobalInstance (), processor, DEFAULT_PARSER_FEATURE, features);
