@@ -27,7 +27,7 @@ namespace com.alibaba.fastjson.serializer
 				foreach (DictionaryEntry e in map)
 					entries.Add (e);
 				System.Collections.Generic.IEnumerable<DictionaryEntry> ordered = entries;
-				if ((@out.isEnabled (SerializerFeature.SortField) || @out.isEnabled (SerializerFeature.MapSortField)) && !(map is JSONObject { ordered: true }))
+				if (@out.isEnabled (SerializerFeature.SortField.mask | SerializerFeature.MapSortField.mask) && !(map is JSONObject { ordered: true }))
 					ordered = entries.OrderBy (e => JSON.ToKey (e.Key), System.StringComparer.Ordinal);
 				foreach (var e in ordered) {
 					object key = e.Key, value = e.Value;
