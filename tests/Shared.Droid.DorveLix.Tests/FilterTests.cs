@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Shared.Droid.DorveLix.Tests
 {
-	// J6: filters and naming strategies.
+	// Filters and naming strategies.
 	public class FilterTests
 	{
 		static CountryBean China () => new CountryBean { Abbr = "CN", Code = "86" };

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Shared.Droid.DorveLix.Tests
 {
-	// J1, J3, J4: JSON text to values, the lexer and parser used directly, reading a stream.
+	// JSON text to values, the lexer and parser used directly, reading a stream.
 	public class ParseTests
 	{
 		static JavaDictionary Map (Java.Lang.Object value) => (JavaDictionary) JavaDictionary.FromJniHandle (value.Handle, JniHandleOwnership.DoNotTransfer);

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Shared.Droid.DorveLix.Tests
 {
-	// J5, J7: values to JSON text, and writing a stream.
+	// Values to JSON text, and writing a stream.
 	public class SerializeTests
 	{
 		static CountryBean China () => new CountryBean { Abbr = "CN", Chinese = "中国", Code = "86" };

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Shared.Droid.DorveLix.Tests
 {
-	// J2, J8: JSON text to typed objects, and the type helpers.
+	// JSON text to typed objects, and the type helpers.
 	public class TypedTests
 	{
 		static readonly Java.Lang.Class BeanClass = Java.Lang.Class.FromType (typeof (CountryBean));

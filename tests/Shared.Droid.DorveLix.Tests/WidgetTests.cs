@@ -10,7 +10,7 @@ using Resource = Shared.Droid.DorveLix.Resource;
 
 namespace Shared.Droid.DorveLix.Tests
 {
-	// J9, J10: the country picker and its list adapter, driven as Android would drive them.
+	// The country picker and its list adapter, driven as Android would drive them.
 	public class WidgetTests
 	{
 		class Picked : Java.Lang.Object, IOnCountryCodeCallback
