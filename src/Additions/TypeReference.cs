@@ -23,7 +23,7 @@ namespace Com.Alibaba.Fastjson
 		protected TypeReference(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
 		[Register(".ctor", "()V", "")]
-		protected unsafe TypeReference() : base((global::System.IntPtr)0, JniHandleOwnership.DoNotTransfer)
+		protected unsafe TypeReference() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -34,7 +34,7 @@ namespace Com.Alibaba.Fastjson
 		}
 
 		[Register(".ctor", "([Ljava/lang/reflect/Type;)V", "")]
-		protected unsafe TypeReference(params IType[] actualTypeArguments) : base((global::System.IntPtr)0, JniHandleOwnership.DoNotTransfer)
+		protected unsafe TypeReference(params IType[] actualTypeArguments) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

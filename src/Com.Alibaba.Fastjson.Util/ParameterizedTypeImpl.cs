@@ -44,8 +44,8 @@ namespace Com.Alibaba.Fastjson.Util {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_actualTypeArguments);
-				__args [1] = new JniArgumentValue (((object) ownerType) == null ? IntPtr.Zero : ((Java.Lang.Object) ownerType).Handle);
-				__args [2] = new JniArgumentValue (((object) rawType) == null ? IntPtr.Zero : ((Java.Lang.Object) rawType).Handle);
+				__args [1] = new JniArgumentValue (ownerType == null ? IntPtr.Zero : ((Java.Lang.Object) ownerType).Handle);
+				__args [2] = new JniArgumentValue (rawType == null ? IntPtr.Zero : ((Java.Lang.Object) rawType).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("([Ljava/lang/reflect/Type;Ljava/lang/reflect/Type;Ljava/lang/reflect/Type;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("([Ljava/lang/reflect/Type;Ljava/lang/reflect/Type;Ljava/lang/reflect/Type;)V", this, __args);

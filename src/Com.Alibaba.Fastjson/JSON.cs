@@ -244,7 +244,7 @@ namespace Com.Alibaba.Fastjson {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_text);
-				__args [1] = new JniArgumentValue ((object?) config == null ? IntPtr.Zero : ((global::Java.Lang.Object) config).Handle);
+				__args [1] = new JniArgumentValue (config == null ? IntPtr.Zero : ((global::Java.Lang.Object) config).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("parse.(Ljava/lang/String;Lcom/alibaba/fastjson/parser/ParserConfig;)Ljava/lang/Object;", __args);
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -261,7 +261,7 @@ namespace Com.Alibaba.Fastjson {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_text);
-				__args [1] = new JniArgumentValue ((object?) config == null ? IntPtr.Zero : ((global::Java.Lang.Object) config).Handle);
+				__args [1] = new JniArgumentValue (config == null ? IntPtr.Zero : ((global::Java.Lang.Object) config).Handle);
 				__args [2] = new JniArgumentValue (native_features);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("parse.(Ljava/lang/String;Lcom/alibaba/fastjson/parser/ParserConfig;[Lcom/alibaba/fastjson/parser/Feature;)Ljava/lang/Object;", __args);
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -282,7 +282,7 @@ namespace Com.Alibaba.Fastjson {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_text);
-				__args [1] = new JniArgumentValue ((object?) config == null ? IntPtr.Zero : ((global::Java.Lang.Object) config).Handle);
+				__args [1] = new JniArgumentValue (config == null ? IntPtr.Zero : ((global::Java.Lang.Object) config).Handle);
 				__args [2] = new JniArgumentValue (features);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("parse.(Ljava/lang/String;Lcom/alibaba/fastjson/parser/ParserConfig;I)Ljava/lang/Object;", __args);
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -316,7 +316,7 @@ namespace Com.Alibaba.Fastjson {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_text);
-				__args [1] = new JniArgumentValue ((object?) clazz == null ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
+				__args [1] = new JniArgumentValue (clazz == null ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("parseArray.(Ljava/lang/String;Ljava/lang/Class;)Ljava/util/List;", __args);
 				return global::Android.Runtime.JavaList.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -355,7 +355,7 @@ namespace Com.Alibaba.Fastjson {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_input);
-				__args [1] = new JniArgumentValue ((object?) clazz == null ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
+				__args [1] = new JniArgumentValue (clazz == null ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
 				__args [2] = new JniArgumentValue (native_features);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("parseObject.([BLjava/lang/reflect/Type;[Lcom/alibaba/fastjson/parser/Feature;)Ljava/lang/Object;", __args);
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -382,7 +382,7 @@ namespace Com.Alibaba.Fastjson {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
 				__args [0] = new JniArgumentValue (native_input);
 				__args [1] = new JniArgumentValue (length);
-				__args [2] = new JniArgumentValue ((object?) clazz == null ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
+				__args [2] = new JniArgumentValue (clazz == null ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
 				__args [3] = new JniArgumentValue (native_features);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("parseObject.([CILjava/lang/reflect/Type;[Lcom/alibaba/fastjson/parser/Feature;)Ljava/lang/Object;", __args);
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -408,7 +408,7 @@ namespace Com.Alibaba.Fastjson {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_text);
-				__args [1] = new JniArgumentValue ((object?) type == null ? IntPtr.Zero : ((global::Java.Lang.Object) type).Handle);
+				__args [1] = new JniArgumentValue (type == null ? IntPtr.Zero : ((global::Java.Lang.Object) type).Handle);
 				__args [2] = new JniArgumentValue (native_features);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("parseObject.(Ljava/lang/String;Lcom/alibaba/fastjson/TypeReference;[Lcom/alibaba/fastjson/parser/Feature;)Ljava/lang/Object;", __args);
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -430,7 +430,7 @@ namespace Com.Alibaba.Fastjson {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_text);
-				__args [1] = new JniArgumentValue ((object?) clazz == null ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
+				__args [1] = new JniArgumentValue (clazz == null ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("parseObject.(Ljava/lang/String;Ljava/lang/Class;)Ljava/lang/Object;", __args);
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -448,8 +448,8 @@ namespace Com.Alibaba.Fastjson {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
 				__args [0] = new JniArgumentValue (native_text);
-				__args [1] = new JniArgumentValue ((object?) clazz == null ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
-				__args [2] = new JniArgumentValue ((object?) processor == null ? IntPtr.Zero : ((global::Java.Lang.Object) processor).Handle);
+				__args [1] = new JniArgumentValue (clazz == null ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
+				__args [2] = new JniArgumentValue (processor == null ? IntPtr.Zero : ((global::Java.Lang.Object) processor).Handle);
 				__args [3] = new JniArgumentValue (native_features);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("parseObject.(Ljava/lang/String;Ljava/lang/Class;Lcom/alibaba/fastjson/parser/deserializer/ParseProcess;[Lcom/alibaba/fastjson/parser/Feature;)Ljava/lang/Object;", __args);
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -472,7 +472,7 @@ namespace Com.Alibaba.Fastjson {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_text);
-				__args [1] = new JniArgumentValue ((object?) clazz == null ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
+				__args [1] = new JniArgumentValue (clazz == null ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
 				__args [2] = new JniArgumentValue (native_features);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("parseObject.(Ljava/lang/String;Ljava/lang/Class;[Lcom/alibaba/fastjson/parser/Feature;)Ljava/lang/Object;", __args);
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -495,8 +495,8 @@ namespace Com.Alibaba.Fastjson {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
 				__args [0] = new JniArgumentValue (native_input);
-				__args [1] = new JniArgumentValue ((object?) clazz == null ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
-				__args [2] = new JniArgumentValue ((object?) processor == null ? IntPtr.Zero : ((global::Java.Lang.Object) processor).Handle);
+				__args [1] = new JniArgumentValue (clazz == null ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
+				__args [2] = new JniArgumentValue (processor == null ? IntPtr.Zero : ((global::Java.Lang.Object) processor).Handle);
 				__args [3] = new JniArgumentValue (native_features);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("parseObject.(Ljava/lang/String;Ljava/lang/reflect/Type;Lcom/alibaba/fastjson/parser/deserializer/ParseProcess;[Lcom/alibaba/fastjson/parser/Feature;)Ljava/lang/Object;", __args);
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -519,7 +519,7 @@ namespace Com.Alibaba.Fastjson {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_input);
-				__args [1] = new JniArgumentValue ((object?) clazz == null ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
+				__args [1] = new JniArgumentValue (clazz == null ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
 				__args [2] = new JniArgumentValue (native_features);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("parseObject.(Ljava/lang/String;Ljava/lang/reflect/Type;[Lcom/alibaba/fastjson/parser/Feature;)Ljava/lang/Object;", __args);
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -542,9 +542,9 @@ namespace Com.Alibaba.Fastjson {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [6];
 				__args [0] = new JniArgumentValue (native_input);
-				__args [1] = new JniArgumentValue ((object?) clazz == null ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
-				__args [2] = new JniArgumentValue ((object?) config == null ? IntPtr.Zero : ((global::Java.Lang.Object) config).Handle);
-				__args [3] = new JniArgumentValue ((object?) processor == null ? IntPtr.Zero : ((global::Java.Lang.Object) processor).Handle);
+				__args [1] = new JniArgumentValue (clazz == null ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
+				__args [2] = new JniArgumentValue (config == null ? IntPtr.Zero : ((global::Java.Lang.Object) config).Handle);
+				__args [3] = new JniArgumentValue (processor == null ? IntPtr.Zero : ((global::Java.Lang.Object) processor).Handle);
 				__args [4] = new JniArgumentValue (featureValues);
 				__args [5] = new JniArgumentValue (native_features);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("parseObject.(Ljava/lang/String;Ljava/lang/reflect/Type;Lcom/alibaba/fastjson/parser/ParserConfig;Lcom/alibaba/fastjson/parser/deserializer/ParseProcess;I[Lcom/alibaba/fastjson/parser/Feature;)Ljava/lang/Object;", __args);
@@ -568,8 +568,8 @@ namespace Com.Alibaba.Fastjson {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [5];
 				__args [0] = new JniArgumentValue (native_input);
-				__args [1] = new JniArgumentValue ((object?) clazz == null ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
-				__args [2] = new JniArgumentValue ((object?) config == null ? IntPtr.Zero : ((global::Java.Lang.Object) config).Handle);
+				__args [1] = new JniArgumentValue (clazz == null ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
+				__args [2] = new JniArgumentValue (config == null ? IntPtr.Zero : ((global::Java.Lang.Object) config).Handle);
 				__args [3] = new JniArgumentValue (featureValues);
 				__args [4] = new JniArgumentValue (native_features);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("parseObject.(Ljava/lang/String;Ljava/lang/reflect/Type;Lcom/alibaba/fastjson/parser/ParserConfig;I[Lcom/alibaba/fastjson/parser/Feature;)Ljava/lang/Object;", __args);
@@ -593,7 +593,7 @@ namespace Com.Alibaba.Fastjson {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
 				__args [0] = new JniArgumentValue (native_input);
-				__args [1] = new JniArgumentValue ((object?) clazz == null ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
+				__args [1] = new JniArgumentValue (clazz == null ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
 				__args [2] = new JniArgumentValue (featureValues);
 				__args [3] = new JniArgumentValue (native_features);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("parseObject.(Ljava/lang/String;Ljava/lang/reflect/Type;I[Lcom/alibaba/fastjson/parser/Feature;)Ljava/lang/Object;", __args);
@@ -612,7 +612,7 @@ namespace Com.Alibaba.Fastjson {
 		public static unsafe global::Java.Lang.Object? ToJSON (global::Java.Lang.Object? javaObject)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((object?) javaObject == null ? IntPtr.Zero : javaObject.Handle);
+			__args [0] = new JniArgumentValue (javaObject == null ? IntPtr.Zero : javaObject.Handle);
 			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.StaticMethods.InvokeObjectMethod ("toJSON.(Ljava/lang/Object;)Ljava/lang/Object;", __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -622,8 +622,8 @@ namespace Com.Alibaba.Fastjson {
 		public static unsafe global::Java.Lang.Object? ToJSON (global::Java.Lang.Object? javaObject, global::Com.Alibaba.Fastjson.Parser.ParserConfig? mapping)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue ((object?) javaObject == null ? IntPtr.Zero : javaObject.Handle);
-			__args [1] = new JniArgumentValue ((object?) mapping == null ? IntPtr.Zero : ((global::Java.Lang.Object) mapping).Handle);
+			__args [0] = new JniArgumentValue (javaObject == null ? IntPtr.Zero : javaObject.Handle);
+			__args [1] = new JniArgumentValue (mapping == null ? IntPtr.Zero : ((global::Java.Lang.Object) mapping).Handle);
 			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.StaticMethods.InvokeObjectMethod ("toJSON.(Ljava/lang/Object;Lcom/alibaba/fastjson/parser/ParserConfig;)Ljava/lang/Object;", __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -632,8 +632,8 @@ namespace Com.Alibaba.Fastjson {
 		public static unsafe global::Java.Lang.Object? ToJSON (global::Java.Lang.Object? javaObject, global::Com.Alibaba.Fastjson.Serializer.SerializeConfig? config)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue ((object?) javaObject == null ? IntPtr.Zero : javaObject.Handle);
-			__args [1] = new JniArgumentValue ((object?) config == null ? IntPtr.Zero : ((global::Java.Lang.Object) config).Handle);
+			__args [0] = new JniArgumentValue (javaObject == null ? IntPtr.Zero : javaObject.Handle);
+			__args [1] = new JniArgumentValue (config == null ? IntPtr.Zero : ((global::Java.Lang.Object) config).Handle);
 			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.StaticMethods.InvokeObjectMethod ("toJSON.(Ljava/lang/Object;Lcom/alibaba/fastjson/serializer/SerializeConfig;)Ljava/lang/Object;", __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -644,8 +644,8 @@ namespace Com.Alibaba.Fastjson {
 			IntPtr native_features = global::Android.Runtime.JNIEnv.NewArray<global::Com.Alibaba.Fastjson.Serializer.SerializerFeature>(features);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue ((object?) @object == null ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
-				__args [1] = new JniArgumentValue ((object?) config == null ? IntPtr.Zero : ((global::Java.Lang.Object) config).Handle);
+				__args [0] = new JniArgumentValue (@object == null ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
+				__args [1] = new JniArgumentValue (config == null ? IntPtr.Zero : ((global::Java.Lang.Object) config).Handle);
 				__args [2] = new JniArgumentValue (native_features);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("toJSONBytes.(Ljava/lang/Object;Lcom/alibaba/fastjson/serializer/SerializeConfig;[Lcom/alibaba/fastjson/serializer/SerializerFeature;)[B", __args);
 				return (byte[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte));
@@ -664,7 +664,7 @@ namespace Com.Alibaba.Fastjson {
 			IntPtr native_features = global::Android.Runtime.JNIEnv.NewArray<global::Com.Alibaba.Fastjson.Serializer.SerializerFeature>(features);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((object?) @object == null ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
+				__args [0] = new JniArgumentValue (@object == null ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
 				__args [1] = new JniArgumentValue (native_features);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("toJSONBytes.(Ljava/lang/Object;[Lcom/alibaba/fastjson/serializer/SerializerFeature;)[B", __args);
 				return (byte[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte));
@@ -690,7 +690,7 @@ namespace Com.Alibaba.Fastjson {
 		public static unsafe string? ToJSONString (global::Java.Lang.Object? @object)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((object?) @object == null ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
+			__args [0] = new JniArgumentValue (@object == null ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
 			return JNIEnv.GetString (_members.StaticMethods.InvokeObjectMethod ("toJSONString.(Ljava/lang/Object;)Ljava/lang/String;", __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -699,7 +699,7 @@ namespace Com.Alibaba.Fastjson {
 		public static unsafe string? ToJSONString (global::Java.Lang.Object? @object, bool prettyFormat)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue ((object?) @object == null ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
+			__args [0] = new JniArgumentValue (@object == null ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
 			__args [1] = new JniArgumentValue (prettyFormat);
 			return JNIEnv.GetString (_members.StaticMethods.InvokeObjectMethod ("toJSONString.(Ljava/lang/Object;Z)Ljava/lang/String;", __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
@@ -711,9 +711,9 @@ namespace Com.Alibaba.Fastjson {
 			IntPtr native_features = global::Android.Runtime.JNIEnv.NewArray<global::Com.Alibaba.Fastjson.Serializer.SerializerFeature>(features);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-				__args [0] = new JniArgumentValue ((object?) @object == null ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
-				__args [1] = new JniArgumentValue ((object?) config == null ? IntPtr.Zero : ((global::Java.Lang.Object) config).Handle);
-				__args [2] = new JniArgumentValue ((object?) filter == null ? IntPtr.Zero : ((global::Java.Lang.Object) filter).Handle);
+				__args [0] = new JniArgumentValue (@object == null ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
+				__args [1] = new JniArgumentValue (config == null ? IntPtr.Zero : ((global::Java.Lang.Object) config).Handle);
+				__args [2] = new JniArgumentValue (filter == null ? IntPtr.Zero : ((global::Java.Lang.Object) filter).Handle);
 				__args [3] = new JniArgumentValue (native_features);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("toJSONString.(Ljava/lang/Object;Lcom/alibaba/fastjson/serializer/SerializeConfig;Lcom/alibaba/fastjson/serializer/SerializeFilter;[Lcom/alibaba/fastjson/serializer/SerializerFeature;)Ljava/lang/String;", __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -733,8 +733,8 @@ namespace Com.Alibaba.Fastjson {
 			IntPtr native_features = global::Android.Runtime.JNIEnv.NewArray<global::Com.Alibaba.Fastjson.Serializer.SerializerFeature>(features);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-				__args [0] = new JniArgumentValue ((object?) @object == null ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
-				__args [1] = new JniArgumentValue ((object?) config == null ? IntPtr.Zero : ((global::Java.Lang.Object) config).Handle);
+				__args [0] = new JniArgumentValue (@object == null ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
+				__args [1] = new JniArgumentValue (config == null ? IntPtr.Zero : ((global::Java.Lang.Object) config).Handle);
 				__args [2] = new JniArgumentValue (native_filters);
 				__args [3] = new JniArgumentValue (native_features);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("toJSONString.(Ljava/lang/Object;Lcom/alibaba/fastjson/serializer/SerializeConfig;[Lcom/alibaba/fastjson/serializer/SerializeFilter;[Lcom/alibaba/fastjson/serializer/SerializerFeature;)Ljava/lang/String;", __args);
@@ -760,8 +760,8 @@ namespace Com.Alibaba.Fastjson {
 			IntPtr native_features = global::Android.Runtime.JNIEnv.NewArray<global::Com.Alibaba.Fastjson.Serializer.SerializerFeature>(features);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [6];
-				__args [0] = new JniArgumentValue ((object?) @object == null ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
-				__args [1] = new JniArgumentValue ((object?) config == null ? IntPtr.Zero : ((global::Java.Lang.Object) config).Handle);
+				__args [0] = new JniArgumentValue (@object == null ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
+				__args [1] = new JniArgumentValue (config == null ? IntPtr.Zero : ((global::Java.Lang.Object) config).Handle);
 				__args [2] = new JniArgumentValue (native_filters);
 				__args [3] = new JniArgumentValue (native_dateFormat);
 				__args [4] = new JniArgumentValue (defaultFeatures);
@@ -788,8 +788,8 @@ namespace Com.Alibaba.Fastjson {
 			IntPtr native_features = global::Android.Runtime.JNIEnv.NewArray<global::Com.Alibaba.Fastjson.Serializer.SerializerFeature>(features);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue ((object?) @object == null ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
-				__args [1] = new JniArgumentValue ((object?) config == null ? IntPtr.Zero : ((global::Java.Lang.Object) config).Handle);
+				__args [0] = new JniArgumentValue (@object == null ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
+				__args [1] = new JniArgumentValue (config == null ? IntPtr.Zero : ((global::Java.Lang.Object) config).Handle);
 				__args [2] = new JniArgumentValue (native_features);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("toJSONString.(Ljava/lang/Object;Lcom/alibaba/fastjson/serializer/SerializeConfig;[Lcom/alibaba/fastjson/serializer/SerializerFeature;)Ljava/lang/String;", __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -808,8 +808,8 @@ namespace Com.Alibaba.Fastjson {
 			IntPtr native_features = global::Android.Runtime.JNIEnv.NewArray<global::Com.Alibaba.Fastjson.Serializer.SerializerFeature>(features);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue ((object?) @object == null ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
-				__args [1] = new JniArgumentValue ((object?) filter == null ? IntPtr.Zero : ((global::Java.Lang.Object) filter).Handle);
+				__args [0] = new JniArgumentValue (@object == null ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
+				__args [1] = new JniArgumentValue (filter == null ? IntPtr.Zero : ((global::Java.Lang.Object) filter).Handle);
 				__args [2] = new JniArgumentValue (native_features);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("toJSONString.(Ljava/lang/Object;Lcom/alibaba/fastjson/serializer/SerializeFilter;[Lcom/alibaba/fastjson/serializer/SerializerFeature;)Ljava/lang/String;", __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -829,7 +829,7 @@ namespace Com.Alibaba.Fastjson {
 			IntPtr native_features = global::Android.Runtime.JNIEnv.NewArray<global::Com.Alibaba.Fastjson.Serializer.SerializerFeature>(features);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue ((object?) @object == null ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
+				__args [0] = new JniArgumentValue (@object == null ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
 				__args [1] = new JniArgumentValue (native_filters);
 				__args [2] = new JniArgumentValue (native_features);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("toJSONString.(Ljava/lang/Object;[Lcom/alibaba/fastjson/serializer/SerializeFilter;[Lcom/alibaba/fastjson/serializer/SerializerFeature;)Ljava/lang/String;", __args);
@@ -853,7 +853,7 @@ namespace Com.Alibaba.Fastjson {
 			IntPtr native_features = global::Android.Runtime.JNIEnv.NewArray<global::Com.Alibaba.Fastjson.Serializer.SerializerFeature>(features);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((object?) @object == null ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
+				__args [0] = new JniArgumentValue (@object == null ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
 				__args [1] = new JniArgumentValue (native_features);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("toJSONString.(Ljava/lang/Object;[Lcom/alibaba/fastjson/serializer/SerializerFeature;)Ljava/lang/String;", __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -872,7 +872,7 @@ namespace Com.Alibaba.Fastjson {
 			IntPtr native_features = global::Android.Runtime.JNIEnv.NewArray<global::Com.Alibaba.Fastjson.Serializer.SerializerFeature>(features);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue ((object?) @object == null ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
+				__args [0] = new JniArgumentValue (@object == null ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
 				__args [1] = new JniArgumentValue (defaultFeatures);
 				__args [2] = new JniArgumentValue (native_features);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("toJSONString.(Ljava/lang/Object;I[Lcom/alibaba/fastjson/serializer/SerializerFeature;)Ljava/lang/String;", __args);
@@ -893,7 +893,7 @@ namespace Com.Alibaba.Fastjson {
 			IntPtr native_features = global::Android.Runtime.JNIEnv.NewArray<global::Com.Alibaba.Fastjson.Serializer.SerializerFeature>(features);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue ((object?) @object == null ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
+				__args [0] = new JniArgumentValue (@object == null ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
 				__args [1] = new JniArgumentValue (native_dateFormat);
 				__args [2] = new JniArgumentValue (native_features);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("toJSONStringWithDateFormat.(Ljava/lang/Object;Ljava/lang/String;[Lcom/alibaba/fastjson/serializer/SerializerFeature;)Ljava/lang/String;", __args);
@@ -914,8 +914,8 @@ namespace Com.Alibaba.Fastjson {
 			IntPtr native_features = global::Android.Runtime.JNIEnv.NewArray<global::Com.Alibaba.Fastjson.Serializer.SerializerFeature>(features);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue ((object?) @object == null ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
-				__args [1] = new JniArgumentValue ((object?) mapping == null ? IntPtr.Zero : ((global::Java.Lang.Object) mapping).Handle);
+				__args [0] = new JniArgumentValue (@object == null ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
+				__args [1] = new JniArgumentValue (mapping == null ? IntPtr.Zero : ((global::Java.Lang.Object) mapping).Handle);
 				__args [2] = new JniArgumentValue (native_features);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("toJSONStringZ.(Ljava/lang/Object;Lcom/alibaba/fastjson/serializer/SerializeConfig;[Lcom/alibaba/fastjson/serializer/SerializerFeature;)Ljava/lang/String;", __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -933,8 +933,8 @@ namespace Com.Alibaba.Fastjson {
 		public static unsafe global::Java.Lang.Object? ToJavaObject (global::Com.Alibaba.Fastjson.JSON? json, global::Java.Lang.Class? clazz)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue ((object?) json == null ? IntPtr.Zero : ((global::Java.Lang.Object) json).Handle);
-			__args [1] = new JniArgumentValue ((object?) clazz == null ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
+			__args [0] = new JniArgumentValue (json == null ? IntPtr.Zero : ((global::Java.Lang.Object) json).Handle);
+			__args [1] = new JniArgumentValue (clazz == null ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
 			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.StaticMethods.InvokeObjectMethod ("toJavaObject.(Lcom/alibaba/fastjson/JSON;Ljava/lang/Class;)Ljava/lang/Object;", __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -944,7 +944,7 @@ namespace Com.Alibaba.Fastjson {
 		public virtual unsafe global::Java.Lang.Object? ToJavaObject (global::Java.Lang.Class? clazz)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((object?) clazz == null ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
+			__args [0] = new JniArgumentValue (clazz == null ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
 			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeVirtualObjectMethod ("toJavaObject.(Ljava/lang/Class;)Ljava/lang/Object;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -953,7 +953,7 @@ namespace Com.Alibaba.Fastjson {
 		public virtual unsafe void WriteJSONString (global::Java.Lang.IAppendable? appendable)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((object?) appendable == null ? IntPtr.Zero : ((global::Java.Lang.Object) appendable).Handle);
+			__args [0] = new JniArgumentValue (appendable == null ? IntPtr.Zero : ((global::Java.Lang.Object) appendable).Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("writeJSONString.(Ljava/lang/Appendable;)V", this, __args);
 		}
 
@@ -964,8 +964,8 @@ namespace Com.Alibaba.Fastjson {
 			IntPtr native_features = global::Android.Runtime.JNIEnv.NewArray<global::Com.Alibaba.Fastjson.Serializer.SerializerFeature>(features);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue ((object?) @object == null ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
-				__args [1] = new JniArgumentValue ((object?) writer == null ? IntPtr.Zero : ((global::Java.Lang.Object) writer).Handle);
+				__args [0] = new JniArgumentValue (@object == null ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
+				__args [1] = new JniArgumentValue (writer == null ? IntPtr.Zero : ((global::Java.Lang.Object) writer).Handle);
 				__args [2] = new JniArgumentValue (native_features);
 				_members.StaticMethods.InvokeVoidMethod ("writeJSONStringTo.(Ljava/lang/Object;Ljava/io/Writer;[Lcom/alibaba/fastjson/serializer/SerializerFeature;)V", __args);
 			} finally {
