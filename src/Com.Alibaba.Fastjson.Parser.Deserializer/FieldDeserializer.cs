@@ -104,8 +104,7 @@ namespace Com.Alibaba.Fastjson.Parser.Deserializer
 		static IntPtr n_GetEnumByHashCode_J (IntPtr jnienv, IntPtr native__this, long hashCode)
 		{
 			global::Com.Alibaba.Fastjson.Parser.Deserializer.FieldDeserializer __this = global::Java.Lang.Object.GetObject<global::Com.Alibaba.Fastjson.Parser.Deserializer.FieldDeserializer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			long __hashCode = hashCode;
-			return JNIEnv.ToLocalJniHandle (__this.GetEnumByHashCode (__hashCode));
+			return JNIEnv.ToLocalJniHandle (__this.GetEnumByHashCode (hashCode));
 		}
 #pragma warning restore 0169
 

@@ -1,6 +1,5 @@
 using Android.Runtime;
 using System;
-using Com.Alibaba.Fastjson.Util;
 using Java.Interop;
 using Java.Lang;
 using Java.Lang.Reflect;

@@ -131,7 +131,7 @@ namespace Shared.Droid.DorveLix.Tests
 			var parser = new DefaultJSONParser ("[1] 2");
 			parser.Parse ();
 			Assert.Throws<JSONException> (() => parser.Close ());
-			Assert.Throws<JSONException> (() => new DefaultJSONParser ("[1]").Accept (12));
+			Assert.Throws<JSONException> (() => new DefaultJSONParser ("[1]").Accept (com.alibaba.fastjson.parser.JSONToken.LBRACE));
 		}
 
 		[Fact]
