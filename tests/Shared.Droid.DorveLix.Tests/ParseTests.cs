@@ -3,6 +3,7 @@ using System.Linq;
 using Android.Runtime;
 using Com.Alibaba.Fastjson;
 using Com.Alibaba.Fastjson.Parser;
+using JSONToken = com.alibaba.fastjson.parser.JSONToken;
 using Xunit;
 
 namespace Shared.Droid.DorveLix.Tests
@@ -74,11 +75,11 @@ namespace Shared.Droid.DorveLix.Tests
 		{
 			var lexer = new JSONLexer ("{\"k\" : [-12, 3.5e1, 'x', null]}");
 			var seen = new System.Collections.Generic.List<string> ();
-			for (lexer.NextToken (); lexer.Token () != 20; lexer.NextToken ())
+			for (lexer.NextToken (); lexer.Token () != JSONToken.EOF; lexer.NextToken ())
 				seen.Add (lexer.Token () switch {
-					2 => "int " + lexer.IntValue (),
-					3 => "float " + lexer.NumberString (),
-					4 => "string " + lexer.StringVal (),
+					JSONToken.LITERAL_INT => "int " + lexer.IntValue (),
+					JSONToken.LITERAL_FLOAT => "float " + lexer.NumberString (),
+					JSONToken.LITERAL_STRING => "string " + lexer.StringVal (),
 					var t => t.ToString (),
 				});
 			Assert.Equal (new [] { "12", "string k", "17", "14", "int -12", "16", "float 3.5e1", "16", "string x", "16", "8", "15", "13" }, seen);
@@ -131,7 +132,7 @@ namespace Shared.Droid.DorveLix.Tests
 			var parser = new DefaultJSONParser ("[1] 2");
 			parser.Parse ();
 			Assert.Throws<JSONException> (() => parser.Close ());
-			Assert.Throws<JSONException> (() => new DefaultJSONParser ("[1]").Accept (com.alibaba.fastjson.parser.JSONToken.LBRACE));
+			Assert.Throws<JSONException> (() => new DefaultJSONParser ("[1]").Accept (JSONToken.LBRACE));
 		}
 
 		[Fact]
